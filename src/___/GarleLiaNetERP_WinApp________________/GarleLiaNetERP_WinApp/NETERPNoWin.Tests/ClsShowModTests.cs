@@ -52,6 +52,8 @@ namespace NETERPNoWin.Tests
         [InlineData("gy_areaset", "gy", "地区设置", "BaseSet.Gy_AreaSet", false, "地区设置")]
         [InlineData("xt_user", "xt", "用户管理", "BLL.Xt_User", true, "Xt_User")]
         [InlineData("pay_periodinfoset", "kq", "工资期间", "BaseSet.Pay_PeriodInfoSet", false, "Pay_PeriodInfoSet")]
+        [InlineData("oa_fieldtochange", "mak", "字段变更", "OAM.OA_FieldToChange", false, "OA_FieldToChange")]
+        [InlineData("oa_empmessagebillmodlist", "pct", "员工消息列表", "OAM.OA_EmpMessageBillModList", false, "OA_EmpMessageBillModList")]
         public void Zxxymk_OpensTheScreenOfEachSubsystem(string gnsy, string gnbm, string gnmc, string sType, bool bDialog, string sTitle)
         {
             Pub_Class.ClsPub.CurUserName = "admin";

@@ -64,13 +64,13 @@ namespace NETERPNoWin
                     break;
                 case "se":
                     break;
-                case "mak":
+                case "ma":
                     Zxxymk_Public(gnsy, gnmc, oMain);
                     break;
                 case "kq":
                     Zxxymk_Public(gnsy, gnmc, oMain);
                     break;
-                case "pct":
+                case "pc":
                     Zxxymk_Public(gnsy, gnmc, oMain);
                     break;
             }
